@@ -4,6 +4,7 @@
  */
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
+using Docxodus.Delivery;
 
 namespace Docxodus.Verification;
 
@@ -19,8 +20,8 @@ public sealed record DeliverableVerificationResult
     public required DeliverableVerificationDecision Decision { get; init; }
     public required bool AnalysisCompleted { get; init; }
     public required bool BaselineCompared { get; init; }
-    public DeliverablePackageIdentity? BaselinePackage { get; init; }
-    public required DeliverablePackageIdentity DeliverablePackage { get; init; }
+    public DeliveryBundleDocumentIdentity? BaselinePackage { get; init; }
+    public required DeliveryBundleDocumentIdentity DeliverablePackage { get; init; }
     /// <summary>
     /// The lists default to empty, so an unset collection serializes as an empty array rather than
     /// null.

@@ -1,3 +1,5 @@
+using Docxodus.Delivery;
+
 namespace Docxodus.Verification;
 
 /// <summary>
@@ -7,7 +9,7 @@ public sealed record DeliveryPageCitationInput
 {
     public required PageCitation Citation { get; init; }
     public required string Scope { get; init; }
-    public required DeliveryDocumentIdentity Document { get; init; }
+    public required DeliveryBundleDocumentIdentity Document { get; init; }
     public required VerificationDigest PageMapDigest { get; init; }
     public required string PageMapArtifactId { get; init; }
     public required string RenderArtifactId { get; init; }

@@ -1,3 +1,5 @@
+using Docxodus.Delivery;
+
 namespace Docxodus.Verification;
 
 /// <summary>Artifact identity and anti-smuggling metadata binding one change list to one exact comparison.</summary>
@@ -10,10 +12,10 @@ public sealed record DeliverySemanticChangeSetBinding
     public string? TransactionEntryId { get; init; }
 
     /// <summary>Exact pre-delivery package state.</summary>
-    public required DeliveryDocumentIdentity BeforeDocument { get; init; }
+    public required DeliveryBundleDocumentIdentity BeforeDocument { get; init; }
 
     /// <summary>Exact post-delivery package state.</summary>
-    public required DeliveryDocumentIdentity AfterDocument { get; init; }
+    public required DeliveryBundleDocumentIdentity AfterDocument { get; init; }
 
     /// <summary>Never-nested local schema name, suitable for an OPC part name segment.</summary>
     public required string Schema { get; init; }

@@ -1,5 +1,8 @@
 namespace Docxodus.Verification;
 
+/// <summary>
+/// One granular revision discovered by a report.
+/// </summary>
 public sealed record RedlineRevisionIdentity
 {
     // Mixed-phase agreement evidence for one user-visible revision. Primary is normally an insertion or deletion;
@@ -11,6 +14,10 @@ public sealed record RedlineRevisionIdentity
     public required string Scope { get; init; }
     public required string Type { get; init; }
     public required RevisionFamily Family { get; init; }
+    /// <summary>
+    /// Required list members must be set when the record is created, so a revision with no
+    /// constituents is given empty lists.
+    /// </summary>
     public required IReadOnlyList<string> ConstituentIds { get; init; }
 
     // Package-backed phase keys for same-type dateless revisions that the open-per-phase

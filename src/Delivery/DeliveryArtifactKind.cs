@@ -1,0 +1,11 @@
+/*
+ * Lists the kinds of member artifact in a delivery variant family.
+ */
+namespace Docxodus.Delivery;
+
+public enum DeliveryArtifactKind
+{
+    Docx,
+    Pdf,
+    Panel,
+}

@@ -1,0 +1,11 @@
+/*
+ * Lists what is done with revisions before render.
+ */
+namespace Docxodus.Delivery;
+
+public enum DeliveryRevisionPolicy
+{
+    Keep,
+    Accept,
+    Reject,
+}

@@ -1,0 +1,13 @@
+/*
+ * Lists the stories a rendered page-map fragment can belong to.
+ */
+namespace Docxodus;
+
+public enum PageMapStory
+{
+    Body,
+    Header,
+    Footer,
+    Footnote,
+    Endnote,
+}

@@ -1,0 +1,11 @@
+/*
+ * Lists the outcomes a single verification check records.
+ */
+namespace Docxodus.Verification;
+
+public enum DeliverableCheckStatus
+{
+    Passed,
+    Failed,
+    NotRun,
+}

@@ -1,0 +1,10 @@
+/*
+ * Lists which two package states a semantic comparison covers.
+ */
+namespace Docxodus.Verification;
+
+public enum DeliverySemanticComparisonScope
+{
+    Delivery,
+    Baseline,
+}

@@ -1,0 +1,12 @@
+/*
+ * Lists the families a tracked revision belongs to.
+ */
+namespace Docxodus.Verification;
+
+public enum RevisionFamily
+{
+    Insertion,
+    Deletion,
+    Move,
+    Formatting,
+}
