@@ -77,11 +77,12 @@ public class DeliverableVerificationJsonTests
     [Fact]
     public void Read_RejectsMissingRequiredMembers()
     {
-        var result = JsonNode.Parse(Write(Result()))!.AsObject();
+        var written = Write(Result());
+        var result = JsonNode.Parse(written)!.AsObject();
         result.Remove("deliverablePackage");
         Assert.Throws<JsonException>(() => Read(result.ToJsonString()));
 
-        var delta = JsonNode.Parse(Write(Result()))!.AsObject();
+        var delta = JsonNode.Parse(written)!.AsObject();
         delta["semanticDelta"]!.AsObject().Remove("schema");
         Assert.Throws<JsonException>(() => Read(delta.ToJsonString()));
     }
