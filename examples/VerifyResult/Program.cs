@@ -30,6 +30,6 @@ if (result is null)
 
 Console.WriteLine(
     $"{result.Mode} {result.Decision}: {result.DeliverablePackage.Name} {result.DeliverablePackage.Digest.Value}, " +
-    $"{result.Checks.Count} checks, {result.Findings.Count} findings");
+    $"{result.Checks?.Count ?? 0} checks, {result.Findings?.Count ?? 0} findings");
 Console.WriteLine(JsonSerializer.Serialize(result, DeliverableVerificationJsonContext.Default.DeliverableVerificationResult));
 return 0;
