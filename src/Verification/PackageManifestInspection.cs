@@ -14,6 +14,7 @@ internal sealed record PackageManifestInspection(
 
 /// <summary>
 /// One selected XML part from an advisory manifest paired with its parsed Linq-to-XML document.
+/// Uri and Occurrence are read through from ManifestEntry, so they cannot disagree with it.
 /// </summary>
 /// <param name="ManifestEntry">The package manifest entry.</param>
 /// <param name="Xml">The parsed Linq-to-XML document for that package part.</param>
