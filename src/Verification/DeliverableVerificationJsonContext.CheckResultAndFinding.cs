@@ -27,9 +27,8 @@ internal partial class DeliverableVerificationJsonContext : JsonSerializerContex
     /// </summary>
     private static JsonPropertyInfo[] DeliverableCheckResultPropInit(JsonSerializerOptions options)
     {
-        JsonPropertyInfo[] array = new JsonPropertyInfo[4];
-        JsonPropertyInfo[] array2 = array;
-        JsonPropertyInfoValues<string> values = new JsonPropertyInfoValues<string>
+        JsonPropertyInfo[] properties = new JsonPropertyInfo[4];
+        JsonPropertyInfoValues<string> info0 = new JsonPropertyInfoValues<string>
         {
             IsProperty = true,
             IsPublic = true,
@@ -54,14 +53,13 @@ internal partial class DeliverableVerificationJsonContext : JsonSerializerContex
         };
         // The AttributeProviderFactory reflection lookup runs only if a caller asks for
         // attributes. It matches the public or non-public instance property by name and type.
-        array2[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, values);
+        properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
         // Check must be present in incoming JSON, so reading an object without it fails. It is
         // also flagged non-nullable for both getting and setting, unlike Diagnostic.
-        array2[0].IsRequired = true;
-        array2[0].IsGetNullable = false;
-        array2[0].IsSetNullable = false;
-        JsonPropertyInfo[] array3 = array;
-        JsonPropertyInfoValues<DeliverableCheckStatus> values2 = new JsonPropertyInfoValues<DeliverableCheckStatus>
+        properties[0].IsRequired = true;
+        properties[0].IsGetNullable = false;
+        properties[0].IsSetNullable = false;
+        JsonPropertyInfoValues<DeliverableCheckStatus> info1 = new JsonPropertyInfoValues<DeliverableCheckStatus>
         {
             IsProperty = true,
             IsPublic = true,
@@ -81,12 +79,11 @@ internal partial class DeliverableVerificationJsonContext : JsonSerializerContex
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(DeliverableCheckResult).GetProperty("Status", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(DeliverableCheckStatus), Array.Empty<Type>(), null)
         };
-        array3[1] = JsonMetadataServices.CreatePropertyInfo<DeliverableCheckStatus>(options, values2);
+        properties[1] = JsonMetadataServices.CreatePropertyInfo<DeliverableCheckStatus>(options, info1);
         // Status and FindingCount are required as well. Because they are value types, they need no
         // nullability flags.
-        array3[1].IsRequired = true;
-        JsonPropertyInfo[] array4 = array;
-        JsonPropertyInfoValues<int> values3 = new JsonPropertyInfoValues<int>
+        properties[1].IsRequired = true;
+        JsonPropertyInfoValues<int> info2 = new JsonPropertyInfoValues<int>
         {
             IsProperty = true,
             IsPublic = true,
@@ -106,10 +103,9 @@ internal partial class DeliverableVerificationJsonContext : JsonSerializerContex
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(DeliverableCheckResult).GetProperty("FindingCount", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
         };
-        array4[2] = JsonMetadataServices.CreatePropertyInfo<int>(options, values3);
-        array4[2].IsRequired = true;
-        JsonPropertyInfo[] array5 = array;
-        JsonPropertyInfoValues<string> values4 = new JsonPropertyInfoValues<string>
+        properties[2] = JsonMetadataServices.CreatePropertyInfo<int>(options, info2);
+        properties[2].IsRequired = true;
+        JsonPropertyInfoValues<string> info3 = new JsonPropertyInfoValues<string>
         {
             IsProperty = true,
             IsPublic = true,
@@ -131,8 +127,8 @@ internal partial class DeliverableVerificationJsonContext : JsonSerializerContex
         };
         // Diagnostic is neither required nor flagged non-nullable, so it may be absent or null on
         // read, and it ends up null when absent.
-        array5[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, values4);
-        return array;
+        properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
+        return properties;
     }
 
     /// <summary>
